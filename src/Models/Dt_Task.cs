@@ -1,0 +1,9 @@
+namespace DORDEBEXWCS_Model.Models
+{
+    /// <summary>
+    /// A task row.
+    /// </summary>
+    public class Dt_Task
+    {
+    }
+}
