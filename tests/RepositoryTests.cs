@@ -38,5 +38,21 @@ namespace EvmeLix.Tests
             var repository = new TaskRepository(unitOfWork);
             Assert.True(repository.GetTaskNum(repository.Db.Ado.GetScalar("SELECT DATABASE()") + ".SeqTaskNum") > 0);
         }
+
+        [Fact]
+        public void RepositoriesShareOneClientAndReachTheirOwnRows()
+        {
+            var tasks = new TaskRepository(unitOfWork);
+            var histories = new Task_HtyRepository(unitOfWork);
+            var details = new TaskExecuteDetailRepository(unitOfWork);
+            Assert.Same(tasks.Db, histories.Db);
+            Assert.Same(tasks.Db, details.Db);
+            foreach (var (db, table, key) in new[] { (tasks.Db, "Dt_Task", "TaskId"), (histories.Db, "Dt_Task_hty", "Id"),
+                (details.Db, "Dt_TaskExecuteDetail", "TaskDetailId") })
+            {
+                Assert.Equal(1L, db.Ado.GetScalar(
+                    $"INSERT INTO {table} () VALUES (); SELECT COUNT(*) FROM {table} WHERE {key} = LAST_INSERT_ID()"));
+            }
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace DORDEBEXWCS_Model.Models
     /// </summary>
     public class Dt_Task
     {
+        public int TaskId { get; set; }
     }
 }

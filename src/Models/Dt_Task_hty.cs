@@ -5,5 +5,6 @@ namespace DORDEBEXWCS_Model.Models
     /// </summary>
     public class Dt_Task_hty
     {
+        public int Id { get; set; }
     }
 }
